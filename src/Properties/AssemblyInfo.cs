@@ -1,0 +1,6 @@
+namespace TheFloater.Properties
+{
+    internal class AssemblyInfo
+    {
+    }
+}
