@@ -26,7 +26,6 @@ namespace TheFloater
 
         public void OnEnable()
         {
-            Abilities abilitymethods = new Abilities();
             Cosmetics cosmeticmethods = new Cosmetics();
             
             try
